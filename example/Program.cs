@@ -25,6 +25,7 @@ public static class Program
             ghost.LateUpdate();
             // Odd frames the player enters the trigger; even frames an untagged collider does.
             fade.OnTriggerEnter(frame % 2 == 1 ? playerCollider : new Collider());
+            fade.OnGUI();
             Vector3 cameraPosition = camera.transform.position;
             Vector3 ghostPosition = ghost.transform.position;
             System.Console.WriteLine("frame " + frame + ": camera " + cameraPosition.x + ", " + cameraPosition.y + ", " + cameraPosition.z + "; ghost " + ghostPosition.x + ", " + ghostPosition.y);

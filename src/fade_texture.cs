@@ -15,11 +15,15 @@ public class fade_texture : MonoBehaviour
             alpha -= fadeDir * fadeSpeed * Time.deltaTime;
             // Keeps alpha within 0 to 1 so repeated entries cannot overshoot full opacity.
             alpha = Mathf.Clamp01(alpha);
-            Color color = GUI.color;
-            color.a = (alpha);
-            GUI.color = color;
-            GUI.depth = drawDepth;
-            GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), fadeTexture);
         }
+    }
+    // GUI calls work only inside OnGUI, which the engine calls every frame, so the overlay stays.
+    public virtual void OnGUI()
+    {
+        Color color = GUI.color;
+        color.a = (alpha);
+        GUI.color = color;
+        GUI.depth = drawDepth;
+        GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), fadeTexture);
     }
 } // End of class

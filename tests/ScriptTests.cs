@@ -47,12 +47,14 @@ public class ScriptTests
         Time.deltaTime = 0.02f;
         GUI.color.a = 0.5f;
         fade.OnTriggerEnter(new Collider());
-        Assert.Equal(0.5f, GUI.color.a);
         fade.OnTriggerEnter(player);
+        Assert.Equal(0.5f, GUI.color.a);
+        fade.OnGUI();
         Assert.Equal(0.004, GUI.color.a, 5);
         Assert.Equal(-1000, GUI.depth);
         fade.fadeSpeed = 100;
         fade.OnTriggerEnter(player);
+        fade.OnGUI();
         Assert.Equal(1, GUI.color.a);
     }
 }
