@@ -7,25 +7,21 @@ public class follow : MonoBehaviour
     public float yposition;
     public virtual void Update()
     {
-        var y = target.transform.position.y;
         // Position is a struct copy, so each change must be assigned back to the transform to take
         // effect.
         Vector3 position = this.transform.position;
-        position.y = (y);
+        position.y = target.transform.position.y;
         this.transform.position = position;
-        var x = target.transform.position.x;
         position = this.transform.position;
-        position.x = (x);
+        position.x = target.transform.position.x;
         this.transform.position = position;
-        var z = zposition;
         position = this.transform.position;
-        position.z = (z);
+        position.z = zposition;
         this.transform.position = position;
         // Overwrites the target's height copied earlier, so only x follows the target while y and
         // z stay fixed.
-        var y2 = yposition;
         position = this.transform.position;
-        position.y =( y2);
+        position.y = yposition;
         this.transform.position = position;
     }
 } // End of class
