@@ -21,7 +21,7 @@ public class fade_texture : MonoBehaviour
     public virtual void OnGUI()
     {
         Color color = GUI.color;
-        color.a = (alpha);
+        color.a = alpha;
         GUI.color = color;
         GUI.depth = drawDepth;
         GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), fadeTexture);
